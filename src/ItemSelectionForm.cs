@@ -7,6 +7,18 @@ namespace ItemSelectionScreens
 {
 	public partial class ItemSelectionForm : System.Windows.Forms.Form
 	{
+		public ItemSelectionForm()
+		{
+			InitializeComponent();
+		}
+
+		private void ItemSelectionForm_Load(object sender, EventArgs e)
+		{
+			this.sub画面項目セット処理();
+			this.Text = ModH9711MK_Main.gHeaderTitle;
+			this.ActiveControl = this.mTxtBox;
+		}
+
 		/// <summary>
 		/// Lays out every search criterion and the two radio-button groups from the loaded
 		/// settings. The method only turns controls on, moves them and fills them. The note labels,
@@ -119,12 +131,11 @@ namespace ItemSelectionScreens
 							//IF文で囲っていない場合は、必ず初期表示を行う様、画面項目定義情報を設定
 							//1文字の場合はラベルを使用
 							this.lbl日付.Text = with_1.mstrName;
-							// For the date criterion, the name labels and combo boxes are enabled
-							// but their visibility is left as it already is. Most other criteria
-							// set them visible here.
 							this.lbl日付.Visible = true;
+							this.lbl日付NmFrom.Visible = true;
 							//文字項目は初期表示非表示はIF文の中で行う
 							this.txt日付From.Visible = true;
+							this.cbo日付From.Visible = true;
 							//部品定義情報の初期化
 							this.lbl日付.Enabled = true;
 							this.lbl日付NmFrom.Enabled = true;
@@ -136,9 +147,11 @@ namespace ItemSelectionScreens
 							if (with_1.mintToTxtFlag == 1)
 							{
 								//1文字の場合はラベルを使用
+								this.lbl日付NmTo.Visible = true;
 								this.lbl日付から.Visible = true;
 								//文字項目は初期表示非表示はIF文の中で行う
 								this.txt日付To.Visible = true;
+								this.cbo日付To.Visible = true;
 								//部品定義情報の初期化
 								this.lbl日付NmTo.Enabled = true;
 								this.lbl日付から.Enabled = true;
@@ -175,9 +188,8 @@ namespace ItemSelectionScreens
 							this.txt日付To.MaxLength = with_1.mintNnsMaxByte;
 						}
 						break;
-					// The time criterion follows the date steps, but it does set its name labels
-					// and combo boxes visible. Like the date, it writes no initial value, so its
-					// boxes keep their current text.
+					// The time criterion follows the date steps. Like the date, it writes no
+					// initial value, so its boxes keep their current text.
 					case (int)ModH9711MK_Main.ClsType.ClsType_時間:
 						var with_2 = ModH9711MK_Main.gudt項目Data[(int)ModH9711MK_Main.ClsType.ClsType_時間];
 						if (ModH9711MK_Main.gudt項目Data[(int)ModH9711MK_Main.ClsType.ClsType_時間].mintFlag == 1)
