@@ -19,6 +19,7 @@ namespace H9711MK.Tests
 			string path = Path.GetTempFileName();
 			File.WriteAllText(path, ini);
 			ModH9711MK_Main.sub初期化ファイル読込処理(path);
+			File.Delete(path);
 			var form = new ItemSelectionForm();
 			form.Show();
 			return form;
