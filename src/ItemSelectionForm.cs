@@ -1226,7 +1226,7 @@ namespace ItemSelectionScreens
 							this.txt担当To.MaxLength = with_11.mintNnsMaxByte;
 							// In this method only the 担当 criterion gets a numeric ceiling. It is
 							// the largest number with mintNnsMaxByte digits: 4 gives 10^4 - 1 =
-							// 9999, and 0 gives 0. Math.Pow works in double, so the result is
+							// 9999, and 0 gives 0, no ceiling. Math.Pow works in double, so the result is
 							// exact only up to 15 digits. From 16 digits the minus one is lost in
 							// rounding and the ceiling comes out as 10^n. From 29 digits
 							// Convert.ToDecimal throws OverflowException.

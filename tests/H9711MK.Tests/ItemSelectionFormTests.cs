@@ -142,6 +142,11 @@ namespace H9711MK.Tests
 				from.Select(4, 0);
 				Assert.False(Takes(from, '5'));
 			}
+			// NnsMaxByte 0 is no limit, so it sets no numeric ceiling either.
+			using (var form = Open("[項目11]\nFlag=1\nNnsMaxByte=0\n"))
+			{
+				Assert.True(Takes(Find<NnsTextBox>(form, "txt担当From"), '5'));
+			}
 		}
 
 		[Fact]
