@@ -1230,10 +1230,10 @@ namespace ItemSelectionScreens
 							// exact only up to 15 digits. From 16 digits the minus one is lost in
 							// rounding and the ceiling comes out as 10^n. From 29 digits
 							// Convert.ToDecimal throws OverflowException.
-							this.txt担当From.NnsMaxValue = Convert.ToDecimal(Math.Pow(10, Convert.ToDouble(with_11.mintNnsMaxByte)) - 1);
+							this.txt担当From.NnsMaxValue = Convert.ToDecimal(Math.Pow(10, with_11.mintNnsMaxByte) - 1);
 							// The To box gets the same ceiling as the From box, computed the same
 							// way, so the two ends always agree on the largest accepted value.
-							this.txt担当To.NnsMaxValue = Convert.ToDecimal(Math.Pow(10, Convert.ToDouble(with_11.mintNnsMaxByte)) - 1);
+							this.txt担当To.NnsMaxValue = Convert.ToDecimal(Math.Pow(10, with_11.mintNnsMaxByte) - 1);
 						}
 						break;
 					// Same steps as 大分類, with an initial range from the settings.
