@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace ItemSelectionScreens
 {
@@ -401,20 +400,20 @@ namespace ItemSelectionScreens
 								// Without a configured store, the store range is pre-filled from
 								// the settings like the other code criteria. Both values are
 								// written as plain digits.
-								this.txt店舗From.Text = Conversions.ToString(with_3.mlngInitFrom);
+								this.txt店舗From.Text = with_3.mlngInitFrom.ToString();
 								// The To box is filled even when mintToTxtFlag leaves it hidden,
 								// so the search still receives an upper bound.
-								this.txt店舗To.Text = Conversions.ToString(with_3.mlngInitTo);
+								this.txt店舗To.Text = with_3.mlngInitTo.ToString();
 							}
 							else
 							{
 								// With a configured store, both ends of the range get the same
 								// store number, so the search covers that one store.
-								// Conversions.ToString of the int gives plain digits: store 12
+								// ToString of the int gives plain digits: store 12
 								// becomes "12", not zero-padded, even when mintNnsMaxByte allows
 								// more characters.
-								this.txt店舗From.Text = Conversions.ToString(ModH9711MK_Main.gintIni処理店舗);
-								this.txt店舗To.Text = Conversions.ToString(ModH9711MK_Main.gintIni処理店舗);
+								this.txt店舗From.Text = ModH9711MK_Main.gintIni処理店舗.ToString();
+								this.txt店舗To.Text = ModH9711MK_Main.gintIni処理店舗.ToString();
 								// These hides must come after the mintToTxtFlag block, because
 								// they override it. With a configured store, the To box, its
 								// label, the から label and both store combo boxes stay hidden
@@ -525,10 +524,10 @@ namespace ItemSelectionScreens
 								this.lbl大分類NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt大分類From.Text = Conversions.ToString(with_4.mlngInitFrom);
+							this.txt大分類From.Text = with_4.mlngInitFrom.ToString();
 							// The To value is written even when the To box stays hidden, so the
 							// range always has both ends filled.
-							this.txt大分類To.Text = Conversions.ToString(with_4.mlngInitTo);
+							this.txt大分類To.Text = with_4.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt大分類From.NnsMaxByte = with_4.mintNnsMaxByte;
 							this.txt大分類To.NnsMaxByte = with_4.mintNnsMaxByte;
@@ -627,10 +626,10 @@ namespace ItemSelectionScreens
 								this.lbl分類NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt分類From.Text = Conversions.ToString(with_5.mlngInitFrom);
+							this.txt分類From.Text = with_5.mlngInitFrom.ToString();
 							// Both ends are filled from the settings whether or not the To side is
 							// shown.
-							this.txt分類To.Text = Conversions.ToString(with_5.mlngInitTo);
+							this.txt分類To.Text = with_5.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt分類From.NnsMaxByte = with_5.mintNnsMaxByte;
 							this.txt分類To.NnsMaxByte = with_5.mintNnsMaxByte;
@@ -727,8 +726,8 @@ namespace ItemSelectionScreens
 								this.lbl部門NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt部門From.Text = Conversions.ToString(with_6.mlngInitFrom);
-							this.txt部門To.Text = Conversions.ToString(with_6.mlngInitTo);
+							this.txt部門From.Text = with_6.mlngInitFrom.ToString();
+							this.txt部門To.Text = with_6.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt部門From.NnsMaxByte = with_6.mintNnsMaxByte;
 							this.txt部門To.NnsMaxByte = with_6.mintNnsMaxByte;
@@ -825,8 +824,8 @@ namespace ItemSelectionScreens
 								this.lbl仕入NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt仕入From.Text = Conversions.ToString(with_7.mlngInitFrom);
-							this.txt仕入To.Text = Conversions.ToString(with_7.mlngInitTo);
+							this.txt仕入From.Text = with_7.mlngInitFrom.ToString();
+							this.txt仕入To.Text = with_7.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt仕入From.NnsMaxByte = with_7.mintNnsMaxByte;
 							this.txt仕入To.NnsMaxByte = with_7.mintNnsMaxByte;
@@ -922,8 +921,8 @@ namespace ItemSelectionScreens
 								this.lblメーカーNmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txtメーカーFrom.Text = Conversions.ToString(with_8.mlngInitFrom);
-							this.txtメーカーTo.Text = Conversions.ToString(with_8.mlngInitTo);
+							this.txtメーカーFrom.Text = with_8.mlngInitFrom.ToString();
+							this.txtメーカーTo.Text = with_8.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txtメーカーFrom.NnsMaxByte = with_8.mintNnsMaxByte;
 							this.txtメーカーTo.NnsMaxByte = with_8.mintNnsMaxByte;
@@ -1020,8 +1019,8 @@ namespace ItemSelectionScreens
 								this.lblクラスNmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txtクラスFrom.Text = Conversions.ToString(with_9.mlngInitFrom);
-							this.txtクラスTo.Text = Conversions.ToString(with_9.mlngInitTo);
+							this.txtクラスFrom.Text = with_9.mlngInitFrom.ToString();
+							this.txtクラスTo.Text = with_9.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txtクラスFrom.NnsMaxByte = with_9.mintNnsMaxByte;
 							this.txtクラスTo.NnsMaxByte = with_9.mintNnsMaxByte;
@@ -1118,8 +1117,8 @@ namespace ItemSelectionScreens
 								this.lbl商品NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt商品From.Text = Conversions.ToString(with_10.mlngInitFrom);
-							this.txt商品To.Text = Conversions.ToString(with_10.mlngInitTo);
+							this.txt商品From.Text = with_10.mlngInitFrom.ToString();
+							this.txt商品To.Text = with_10.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt商品From.NnsMaxByte = with_10.mintNnsMaxByte;
 							this.txt商品To.NnsMaxByte = with_10.mintNnsMaxByte;
@@ -1216,9 +1215,9 @@ namespace ItemSelectionScreens
 								this.lbl担当NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt担当From.Text = Conversions.ToString(with_11.mlngInitFrom);
+							this.txt担当From.Text = with_11.mlngInitFrom.ToString();
 							// The To value is written even when the To side is hidden.
-							this.txt担当To.Text = Conversions.ToString(with_11.mlngInitTo);
+							this.txt担当To.Text = with_11.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt担当From.NnsMaxByte = with_11.mintNnsMaxByte;
 							this.txt担当To.NnsMaxByte = with_11.mintNnsMaxByte;
@@ -1324,8 +1323,8 @@ namespace ItemSelectionScreens
 								this.lbl顧客NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt顧客From.Text = Conversions.ToString(with_12.mlngInitFrom);
-							this.txt顧客To.Text = Conversions.ToString(with_12.mlngInitTo);
+							this.txt顧客From.Text = with_12.mlngInitFrom.ToString();
+							this.txt顧客To.Text = with_12.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt顧客From.NnsMaxByte = with_12.mintNnsMaxByte;
 							this.txt顧客To.NnsMaxByte = with_12.mintNnsMaxByte;
@@ -1421,8 +1420,8 @@ namespace ItemSelectionScreens
 								this.lbl客層NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt客層From.Text = Conversions.ToString(with_13.mlngInitFrom);
-							this.txt客層To.Text = Conversions.ToString(with_13.mlngInitTo);
+							this.txt客層From.Text = with_13.mlngInitFrom.ToString();
+							this.txt客層To.Text = with_13.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt客層From.NnsMaxByte = with_13.mintNnsMaxByte;
 							this.txt客層To.NnsMaxByte = with_13.mintNnsMaxByte;
@@ -1518,8 +1517,8 @@ namespace ItemSelectionScreens
 								this.lbl酒級NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt酒級From.Text = Conversions.ToString(with_14.mlngInitFrom);
-							this.txt酒級To.Text = Conversions.ToString(with_14.mlngInitTo);
+							this.txt酒級From.Text = with_14.mlngInitFrom.ToString();
+							this.txt酒級To.Text = with_14.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt酒級From.NnsMaxByte = with_14.mintNnsMaxByte;
 							this.txt酒級To.NnsMaxByte = with_14.mintNnsMaxByte;
@@ -1615,8 +1614,8 @@ namespace ItemSelectionScreens
 								this.lblレジ番号NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txtレジ番号From.Text = Conversions.ToString(with_15.mlngInitFrom);
-							this.txtレジ番号To.Text = Conversions.ToString(with_15.mlngInitTo);
+							this.txtレジ番号From.Text = with_15.mlngInitFrom.ToString();
+							this.txtレジ番号To.Text = with_15.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txtレジ番号From.NnsMaxByte = with_15.mintNnsMaxByte;
 							this.txtレジ番号To.NnsMaxByte = with_15.mintNnsMaxByte;
@@ -1712,8 +1711,8 @@ namespace ItemSelectionScreens
 								this.lbl棚番号NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt棚番号From.Text = Conversions.ToString(with_16.mlngInitFrom);
-							this.txt棚番号To.Text = Conversions.ToString(with_16.mlngInitTo);
+							this.txt棚番号From.Text = with_16.mlngInitFrom.ToString();
+							this.txt棚番号To.Text = with_16.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt棚番号From.NnsMaxByte = with_16.mintNnsMaxByte;
 							this.txt棚番号To.NnsMaxByte = with_16.mintNnsMaxByte;
@@ -1809,8 +1808,8 @@ namespace ItemSelectionScreens
 								this.lbl端末番号NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt端末番号From.Text = Conversions.ToString(with_17.mlngInitFrom);
-							this.txt端末番号To.Text = Conversions.ToString(with_17.mlngInitTo);
+							this.txt端末番号From.Text = with_17.mlngInitFrom.ToString();
+							this.txt端末番号To.Text = with_17.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt端末番号From.NnsMaxByte = with_17.mintNnsMaxByte;
 							this.txt端末番号To.NnsMaxByte = with_17.mintNnsMaxByte;
@@ -1906,8 +1905,8 @@ namespace ItemSelectionScreens
 								this.lbl区分NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt区分From.Text = Conversions.ToString(with_18.mlngInitFrom);
-							this.txt区分To.Text = Conversions.ToString(with_18.mlngInitTo);
+							this.txt区分From.Text = with_18.mlngInitFrom.ToString();
+							this.txt区分To.Text = with_18.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt区分From.NnsMaxByte = with_18.mintNnsMaxByte;
 							this.txt区分To.NnsMaxByte = with_18.mintNnsMaxByte;
@@ -2003,8 +2002,8 @@ namespace ItemSelectionScreens
 								this.lbl振替区分NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt振替区分From.Text = Conversions.ToString(with_19.mlngInitFrom);
-							this.txt振替区分To.Text = Conversions.ToString(with_19.mlngInitTo);
+							this.txt振替区分From.Text = with_19.mlngInitFrom.ToString();
+							this.txt振替区分To.Text = with_19.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt振替区分From.NnsMaxByte = with_19.mintNnsMaxByte;
 							this.txt振替区分To.NnsMaxByte = with_19.mintNnsMaxByte;
@@ -2100,8 +2099,8 @@ namespace ItemSelectionScreens
 								this.lbl伝票番号NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt伝票番号From.Text = Conversions.ToString(with_20.mlngInitFrom);
-							this.txt伝票番号To.Text = Conversions.ToString(with_20.mlngInitTo);
+							this.txt伝票番号From.Text = with_20.mlngInitFrom.ToString();
+							this.txt伝票番号To.Text = with_20.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt伝票番号From.NnsMaxByte = with_20.mintNnsMaxByte;
 							this.txt伝票番号To.NnsMaxByte = with_20.mintNnsMaxByte;
@@ -2197,8 +2196,8 @@ namespace ItemSelectionScreens
 								this.lbl売変NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt売変From.Text = Conversions.ToString(with_21.mlngInitFrom);
-							this.txt売変To.Text = Conversions.ToString(with_21.mlngInitTo);
+							this.txt売変From.Text = with_21.mlngInitFrom.ToString();
+							this.txt売変To.Text = with_21.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt売変From.NnsMaxByte = with_21.mintNnsMaxByte;
 							this.txt売変To.NnsMaxByte = with_21.mintNnsMaxByte;
@@ -2294,8 +2293,8 @@ namespace ItemSelectionScreens
 								this.lbl委託NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt委託From.Text = Conversions.ToString(with_22.mlngInitFrom);
-							this.txt委託To.Text = Conversions.ToString(with_22.mlngInitTo);
+							this.txt委託From.Text = with_22.mlngInitFrom.ToString();
+							this.txt委託To.Text = with_22.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt委託From.NnsMaxByte = with_22.mintNnsMaxByte;
 							this.txt委託To.NnsMaxByte = with_22.mintNnsMaxByte;
@@ -2392,8 +2391,8 @@ namespace ItemSelectionScreens
 								this.lbl移動先店舗NmTo.Enabled = false;
 							}
 							//初期値に初期化ファイルで指定された値を入力
-							this.txt移動先店舗From.Text = Conversions.ToString(with_23.mlngInitFrom);
-							this.txt移動先店舗To.Text = Conversions.ToString(with_23.mlngInitTo);
+							this.txt移動先店舗From.Text = with_23.mlngInitFrom.ToString();
+							this.txt移動先店舗To.Text = with_23.mlngInitTo.ToString();
 							//テキストボックスに入力可能な最大バイト数を設定
 							this.txt移動先店舗From.NnsMaxByte = with_23.mintNnsMaxByte;
 							this.txt移動先店舗To.NnsMaxByte = with_23.mintNnsMaxByte;
