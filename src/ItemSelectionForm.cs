@@ -3069,7 +3069,7 @@ namespace ItemSelectionScreens
 			
 			//================================================================================
 			//ラジオボタン
-			for (i = 1; i <= 2; i++)
+			for (i = 1; i <= (int)ModH9711MK_Main.ClsType.ClsType_ラジオボタン2; i++)
 			{
 				// The record is read by i before the switch, so gudtラジオボタン項目Data needs entries at
 				// 1 and 2 even when a group is unused. A case runs only when i equals its ClsType
